@@ -29,9 +29,9 @@ public class fallTrigger : MonoBehaviour
     /// </summary>
     void OnTriggerExit(Collider collision) {
         // check if the collider belongs to a pin.
-        if (collision.GetComponent<Collider>().CompareTag("pinTag") == true) {
+        if (collision.CompareTag("pinTag")) {
             // collision with pin tag to launch fall from main script.
-            mainScriptScript.fallTriggerOnExit(int.Parse(collision.GetComponent<Collider>().name.Substring(3, collision.GetComponent<Collider>().name.Length - 3)));
+            mainScriptScript.fallTriggerOnExit(int.Parse(collision.name.Substring(3, collision.name.Length - 3)));
         }
     }
 }

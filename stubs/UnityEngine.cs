@@ -7,7 +7,6 @@ public class Component
 {
     public GameObject gameObject;
     public string name => gameObject.name;
-    public T GetComponent<T>() => gameObject.GetComponent<T>();
     public bool CompareTag(string tag) => gameObject.tag == tag;
     public void SendMessage(string methodName, params object[] args) =>
         GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, args);
